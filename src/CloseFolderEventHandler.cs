@@ -1,0 +1,6 @@
+using System;
+
+namespace BriveVo
+{
+	public delegate void CloseFolderEventHandler(object sender, EventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void CreateFolderEventHandler(object sender, CreateFolderEventArgs e);
+}

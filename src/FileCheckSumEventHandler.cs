@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void FileCheckSumEventHandler(object sender, FileCheckSumEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void FileDeleteEventHandler(object sender, FileDeleteEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void FileExistsEventHandler(object sender, FileExistsEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void FileOpenEventHandler(object sender, FileOpenEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void FileRenameEventHandler(object sender, FileRenameEventArgs e);
+}

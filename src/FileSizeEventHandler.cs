@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void FileSizeEventHandler(object sender, FileSizeEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void FolderDeleteEventHandler(object sender, FolderDeleteEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void FolderExistsEventHandler(object sender, FolderExistsEventArgs e);
+}

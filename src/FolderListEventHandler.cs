@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void FolderListEventHandler(object sender, FolderListEventArgs e);
+}

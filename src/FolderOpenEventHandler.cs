@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void FolderOpenEventHandler(object sender, FolderOpenEventArgs e);
+}

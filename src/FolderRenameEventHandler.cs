@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void FolderRenameEventHandler(object sender, FolderRenameEventArgs e);
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace BriveVo
+{
+    public class FolderSizeEventArgs : EventArgs
+    {
+        public uint Value;
+
+        public FolderSizeEventArgs(uint value)
+        {
+            this.Value = value;
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void FolderSizeEventHandler(object sender, FolderSizeEventArgs e);
+}

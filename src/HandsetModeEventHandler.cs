@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void HandsetModeEventHandler(object sender, HandsetModeEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void ReadDebugValueEventHandler(object sender, ReadDebugValueEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void ReadFileEventHandler(object sender, ReadFileEventArgs e);
+}

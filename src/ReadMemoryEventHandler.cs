@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void ReadMemoryEventHandler(object sender, ReadMemoryEventArgs e);
+}

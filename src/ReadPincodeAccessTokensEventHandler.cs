@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void ReadPincodeAccessTokensEventHandler(object sender, ReadPincodeAccessTokensEventArgs e);
+}

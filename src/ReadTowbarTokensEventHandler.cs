@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void ReadTowbarTokensEventHandler(object sender, ReadTowbarTokensEventArgs e);
+}

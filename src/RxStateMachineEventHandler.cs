@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void RxStateMachineEventHandler(object sender, RxStateMachineEventArgs e);
+}

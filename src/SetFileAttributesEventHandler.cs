@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void SetFileAttributesEventHandler(object sender, SetFileAttributesEventArgs e);
+}

@@ -1,0 +1,6 @@
+using System;
+
+namespace BriveVo
+{
+	public delegate void SetPincodeAccessAnytimeEventHandler(object sender, EventArgs e);
+}

@@ -1,0 +1,6 @@
+using System;
+
+namespace BriveVo
+{
+	public delegate void SetPincodeAccessTokensEventHandler(object sender, EventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void SetProgressEventHandler(object sender, SetProgressEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace BriveVo
+{
+	public delegate void SetTextEventHandler(object sender, SetTextEventArgs e);
+}

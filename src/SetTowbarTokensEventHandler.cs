@@ -1,0 +1,6 @@
+using System;
+
+namespace BriveVo
+{
+	public delegate void SetTowbarTokensEventHandler(object sender, EventArgs e);
+}

@@ -1,0 +1,6 @@
+using System;
+
+namespace BriveVo
+{
+	public delegate void WriteMemoryEventHandler(object sender, EventArgs e);
+}
