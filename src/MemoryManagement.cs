@@ -1,0 +1,9 @@
+namespace BriveVo
+{
+    public class MemoryManagement
+    {
+        #region Public Fields
+        public bool supportsFATFS;
+        #endregion //Public Fields
+    }
+}

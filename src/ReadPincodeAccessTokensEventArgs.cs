@@ -1,0 +1,14 @@
+using System;
+
+namespace BriveVo
+{
+    public class ReadPincodeAccessTokensEventArgs : EventArgs
+    {
+        public uint Value;
+
+        public ReadPincodeAccessTokensEventArgs(uint value)
+        {
+            this.Value = value;
+        }
+    }
+}

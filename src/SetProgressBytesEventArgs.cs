@@ -1,0 +1,14 @@
+using System;
+
+namespace BriveVo
+{
+    public class SetProgressBytesEventArgs : EventArgs
+    {
+        public uint Value;
+
+        public SetProgressBytesEventArgs(uint value)
+        {
+            this.Value = value;
+        }
+    }
+}
