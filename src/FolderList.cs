@@ -18,7 +18,7 @@ namespace BriveVo
             
             if (HandsetInterface.supportsFATFS)
             {
-                if (Attributes == 0x10)
+                if ((Attributes & 0x10) == 0x10)
                 { // IE: is a subfolder
                     returnValue = true;
                 }

@@ -2,11 +2,11 @@ namespace BriveVo.Data
 {
     public static class OGLCrypt
     {
-        public static ushort OGLDataEncrypt(ushort uiSeed, ushort uiIV, ushort[] uiDataAddr, ushort uiLength)
+        public static ushort OGLDataEncrypt(ushort uiSeed, ushort uiIV, ushort[] uiDataAddr, int uiLength)
         {
             ushort preCipher;
             ushort uiCipher;
-            ushort uiIndex;
+            int uiIndex;
 
             preCipher = uiIV;
 
@@ -27,11 +27,11 @@ namespace BriveVo.Data
 
         public static ushort OGLDataDecrypt(ushort uiSeed, ushort uiIV,
                                ushort[] uiDataAddr,
-                               ushort uiLength)
+                               int uiLength)
         {
             ushort preCipher;
             ushort uiCipher;
-            ushort uiIndex;
+            int uiIndex;
 
             preCipher = uiIV;
 
@@ -152,7 +152,7 @@ namespace BriveVo.Data
                 newData[i] = (ushort)((fileData[(i * 2) + 1] << 8) + fileData[(i * 2)]);
             }
 
-            OGLDataEncrypt(uiSeed, uiIV, newData, (ushort)(newData.Length * 2));
+            OGLDataEncrypt(uiSeed, uiIV, newData, newData.Length * 2);
 
             for (int i = 0; i < newData.Length; i++)
             {
@@ -174,7 +174,7 @@ namespace BriveVo.Data
                 newData[i] = (ushort)((fileData[(i * 2) + 1] << 8) + fileData[(i * 2)]);
             }
 
-            OGLDataDecrypt(uiSeed, uiIV, newData, (ushort)(newData.Length * 2));
+            OGLDataDecrypt(uiSeed, uiIV, newData, newData.Length * 2);
 
             for (int i = 0; i < newData.Length; i++)
             {

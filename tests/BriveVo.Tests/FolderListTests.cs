@@ -12,9 +12,10 @@ public class FolderListTests
     [Fact]
     public void IsFolderFollowsTheHandsetFileSystem()
     {
-        // FATFS: a subfolder's Attributes are exactly 0x10.
+        // FATFS: the directory bit 0x10 marks a subfolder, whatever other bits are set.
         Assert.True(IsFolder(true, 0x10));
-        Assert.False(IsFolder(true, 0x14));
+        Assert.True(IsFolder(true, 0x33));
+        Assert.False(IsFolder(true, 0x24));
         // Original protocol: bit 0x04 marks a subfolder.
         Assert.True(IsFolder(false, 0x14));
         Assert.False(IsFolder(false, 0x10));

@@ -14,6 +14,13 @@ public class OGLCryptTests
 
         OGLCrypt.decryptFile(data, 0x1234, 0x5678);
         Assert.Equal(plain, data);
+
+        // A file of 64 KiB or more is encrypted and decrypted to its end.
+        byte[] large = new byte[0x10000];
+        OGLCrypt.encryptFile(large, 0x1234, 0x5678);
+        Assert.Equal(new byte[] { 0x6E, 0xB4 }, large[^2..]);
+        OGLCrypt.decryptFile(large, 0x1234, 0x5678);
+        Assert.Equal(new byte[0x10000], large);
     }
 
     [Fact]
