@@ -52,9 +52,7 @@ namespace BriveVo.Data
 
         private static ushort cipher(ushort seed, ushort preCipher, ushort inputData)
         {
-            ushort data = 0;
-
-            data = inputData;
+            ushort data = inputData;
 
             seed ^= preCipher;
 
@@ -81,14 +79,12 @@ namespace BriveVo.Data
                 data = (ushort)((data << 1) + ((data & 0x8000) >> 15));
             }
 
-            return (ushort)(data & 0xFFFF);
+            return data;
         }
 
         private static ushort decipher(ushort seed, ushort preCipher, ushort inputData)
         {
-            ushort data = 0;
-
-            data = inputData;
+            ushort data = inputData;
 
             seed ^= preCipher;
 
@@ -115,7 +111,7 @@ namespace BriveVo.Data
                 data = (ushort)((data & 0x0fff) + ((right_lut((byte)((data & 0xf000) >> 12)) & 0x0f) << 12));
             }
 
-            return (ushort)(data & 0xFFFF);
+            return data;
         }
 
         static byte left_lut(byte index)
